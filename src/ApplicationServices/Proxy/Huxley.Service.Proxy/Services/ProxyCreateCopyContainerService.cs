@@ -1,0 +1,80 @@
+namespace VALNEVIK.Huxley.Service.Proxy.Services
+{
+    using VALNEVIK.Huxley.API.Core;
+    using VALNEVIK.Huxley.API.Services.SaaS.Gateway;
+    using VALNEVIK.Huxley.API.SaaS.Instance;
+    using VALNEVIK.Huxley.ApplicationServices.Container.API;
+    using VALNEVIK.Huxley.Utilities.Serialization.Common;
+    using VALNEVIK.Huxley.Utilities.ServiceContext;
+    using System;
+    using System.ServiceModel;
+    using System.Collections.Generic;
+
+    public sealed class ProxyCreateCopyContainerService : ProxyServiceBase, ICreateCopyContainerService
+    {
+        public ProxyCreateCopyContainerService(ICompanyFile companyFile) : base(companyFile)
+        {
+        }
+
+        public ProxyCreateCopyContainerService(IApplication application, IServiceContext serviceContext) : base(application, serviceContext)
+        {
+        }
+
+        public void ProcessContainer(ICreateCopyContainer container, out int lastSavedScheduleId)
+        {
+            lastSavedScheduleId = (int) this.CreateService("CreateCopyContainerService", "ProcessContainer").Dispatch("ICreateCopyContainerService_ProcessContainer_ICreateCopyContainer_Int32", new object[] { container });
+        }
+
+        public bool ProcessContainer(ICreateCopyContainer container, out IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> results, out int lastSavedScheduleId)
+        {
+            System.Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>, int> result;
+            result = (System.Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>, int>) this.CreateService("CreateCopyContainerService", "ProcessContainer").Dispatch("ICreateCopyContainerService_ProcessContainer_ICreateCopyContainer_IEnumerableOfIValidationResult_Int32", new object[] { container });
+            results = result.Item2;
+            lastSavedScheduleId = result.Item3;
+            return result.Item1;
+        }
+
+        public ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id)
+        {
+            return (ICompositeObject<ICreateCopyContainer>) this.CreateService("CreateCopyContainerService", "GetCompositeObjectById").Dispatch("ICreateCopyContainerService_GetCompositeObjectById_IEnumerableOfIObjectSetVersion_Int32", new object[] { objectSetVersions, id });
+        }
+
+        public ICreateCopyContainer GetContainerObjectById(int id)
+        {
+            return (ICreateCopyContainer) this.CreateService("CreateCopyContainerService", "GetContainerObjectById").Dispatch("ICreateCopyContainerService_GetContainerObjectById_Int32", new object[] { id });
+        }
+
+        public ICompositeObject<ICreateCopyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions)
+        {
+            return (ICompositeObject<ICreateCopyContainer>) this.CreateService("CreateCopyContainerService", "GetCompositeObjectNewContainer").Dispatch("ICreateCopyContainerService_GetCompositeObjectNewContainer_IEnumerableOfIObjectSetVersion", new object[] { objectSetVersions });
+        }
+
+        public ICreateCopyContainer GetNewContainer()
+        {
+            return (ICreateCopyContainer) this.CreateService("CreateCopyContainerService", "GetNewContainer").Dispatch("ICreateCopyContainerService_GetNewContainer", new object[] { });
+        }
+
+        public bool ProcessContainer(ICreateCopyContainer container, out IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> results)
+        {
+            System.Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> result;
+            result = (System.Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>) this.CreateService("CreateCopyContainerService", "ProcessContainer").Dispatch("ICreateCopyContainerService_ProcessContainer_ICreateCopyContainer_IEnumerableOfIValidationResult", new object[] { container });
+            results = result.Item2;
+            return result.Item1;
+        }
+
+        public void ProcessContainer(ICreateCopyContainer container)
+        {
+            this.CreateService("CreateCopyContainerService", "ProcessContainer").Dispatch("ICreateCopyContainerService_ProcessContainer_ICreateCopyContainer", new object[] { container });
+        }
+
+        public ICompositeObject<ICreateCopyContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> setVersions)
+        {
+            return (ICompositeObject<ICreateCopyContainer>) this.CreateService("CreateCopyContainerService", "GetCompositeObject").Dispatch("ICreateCopyContainerService_GetCompositeObject_IEnumerableOfIObjectSetVersion", new object[] { setVersions });
+        }
+
+        public ICompositeObject<ICreateCopyContainer> GetCompositeObject()
+        {
+            return (ICompositeObject<ICreateCopyContainer>) this.CreateService("CreateCopyContainerService", "GetCompositeObject").Dispatch("ICreateCopyContainerService_GetCompositeObject", new object[] { });
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Core.Data.Extensions;
+using VALNEVIK.Huxley.API.Core.Validation;
+using VALNEVIK.Huxley.ApplicationServices.Container.API;
+using VALNEVIK.Huxley.Data.Contract;
+using VALNEVIK.Huxley.Utilities.ServiceContext;
+
+namespace VALNEVIK.Huxley.Service.Proxy.Services
+{
+    public sealed class ProxyCreateCopyPurchaseQuoteContainerService : ProxyServiceBase, ICreateCopyPurchaseQuoteContainerService
+    {
+        public ProxyCreateCopyPurchaseQuoteContainerService(ICompanyFile companyFile) : base(companyFile)
+        {
+        }
+
+        public ProxyCreateCopyPurchaseQuoteContainerService(IApplication application,
+            IServiceContext serviceContext) : base(application, serviceContext)
+        {
+        }
+
+        public ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id)
+        {
+            return (ICompositeObject<ICreateCopyContainer>)CreateService("CreateCopyPurchaseQuoteContainerService", "GetCompositeObjectById").Dispatch("ICreateCopyPurchaseQuoteContainerService_GetCompositeObjectById_IEnumerableOfIObjectSetVersion_Int32", 
+                objectSetVersions, 
+                id);
+        }
+
+        public ICreateCopyContainer GetContainerObjectById(int id)
+        {
+            return (ICreateCopyContainer)CreateService("CreateCopyPurchaseQuoteContainerService", "GetContainerObjectById").Dispatch("ICreateCopyPurchaseQuoteContainerService_GetContainerObjectById_Int32", 
+                id);
+        }
+
+        public ICompositeObject<ICreateCopyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions)
+        {
+            return (ICompositeObject<ICreateCopyContainer>)CreateService("CreateCopyPurchaseQuoteContainerService", "GetCompositeObjectNewContainer").Dispatch("ICreateCopyPurchaseQuoteContainerService_GetCompositeObjectNewContainer_IEnumerableOfIObjectSetVersion", 
+                objectSetVersions);
+        }
+
+        public ICreateCopyContainer GetNewContainer()
+        {
+            return (ICreateCopyContainer)CreateService("CreateCopyPurchaseQuoteContainerService", "GetNewContainer").Dispatch("ICreateCopyPurchaseQuoteContainerService_GetNewContainer");
+        }
+
+        public bool ProcessContainer(ICreateCopyContainer container, out IEnumerable<IValidationResult> results)
+        {
+            var rslt = (Tuple<Boolean,IEnumerable<IValidationResult>>)CreateService("CreateCopyPurchaseQuoteContainerService", "ProcessContainer").Dispatch("ICreateCopyPurchaseQuoteContainerService_ProcessContainer_ICreateCopyContainer_IEnumerableOfIValidationResult", 
+                container);
+            results = rslt.Item2;
+            return rslt.Item1;
+        }
+
+        public void ProcessContainer(ICreateCopyContainer container)
+        {
+            CreateService("CreateCopyPurchaseQuoteContainerService", "ProcessContainer").Dispatch("ICreateCopyPurchaseQuoteContainerService_ProcessContainer_ICreateCopyContainer",
+                container);
+        }
+
+        public ICompositeObject<ICreateCopyContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> setVersions)
+        {
+            return (ICompositeObject<ICreateCopyContainer>)CreateService("CreateCopyPurchaseQuoteContainerService", "GetCompositeObject").Dispatch("ICreateCopyPurchaseQuoteContainerService_GetCompositeObject_IEnumerableOfIObjectSetVersion",
+                setVersions);
+        }
+
+        public ICompositeObject<ICreateCopyContainer> GetCompositeObject()
+        {
+            return (ICompositeObject<ICreateCopyContainer>)CreateService("CreateCopyPurchaseQuoteContainerService", "GetCompositeObject").Dispatch("ICreateCopyPurchaseQuoteContainerService_GetCompositeObject");
+        }
+    }
+}
