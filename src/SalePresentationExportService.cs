@@ -6,6 +6,7 @@ using VALNEVIK.Huxley.ServiceModel.Internal.Types.Report;
 using VALNEVIK.Huxley.Service.Factory.Runtime.Proxy;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.Utilities.ServiceContext;
+using ILiteObjectListService = VALNEVIK.Huxley.Service.Gateway.API.IGatewayService;
 
 namespace VALNEVIK.Huxley.Service.Proxy.Services
 {

@@ -10,6 +10,7 @@ using VALNEVIK.Huxley.ServiceModel.Internal.Types.Report;
 using VALNEVIK.Huxley.Utilities.ServiceContext;
 using System;
 using System.Collections.Generic;
+using ILiteObjectListService = VALNEVIK.Huxley.Service.Gateway.API.IGatewayService;
 
 namespace VALNEVIK.Huxley.Service.Proxy.Services
 {

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Huxley.Service.Gateway.Core;
-using Huxley.Service.Gateway.Dispatching;
-using Huxley.Service.Gateway.Proxy;
+using VALNEVIK.Huxley.Service.Gateway.Core;
+using VALNEVIK.Huxley.Service.Gateway.Dispatching;
+using VALNEVIK.Huxley.Service.Gateway.Proxy;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;

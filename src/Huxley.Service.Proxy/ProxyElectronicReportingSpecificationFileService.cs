@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using Huxley.Service.Gateway.Core;
-using Huxley.Service.Gateway.Dispatching;
-using Huxley.Service.Gateway.Proxy;
+using VALNEVIK.Huxley.Service.Gateway.Core;
+using VALNEVIK.Huxley.Service.Gateway.Dispatching;
+using VALNEVIK.Huxley.Service.Gateway.Proxy;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
 using VALNEVIK.Huxley.API.Services.PayrollAU;

@@ -17,7 +17,7 @@ using ILogger = VALNEVIK.Huxley.Utilities.API.Logger.ILogger;
 using IValidationRuleConfiguration = VALNEVIK.Huxley.Utilities.Telemetry.IValidationRuleConfiguration;
 using IValidationRuleConfigurationData = VALNEVIK.Huxley.Utilities.Telemetry.IValidationRuleConfigurationData;
 using IValidationRuleConfigurationDetail = VALNEVIK.Huxley.Utilities.Telemetry.IValidationRuleConfigurationDetail;
-using VALNEVIKDateTime = VALNEVIK.Huxley.DateTime;
+using VALNEVIKDateTime = System.DateTime;
 
 namespace VALNEVIK.Huxley.Service.Proxy.Services
 {

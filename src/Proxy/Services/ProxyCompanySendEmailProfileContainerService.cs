@@ -19,7 +19,7 @@ using ISetVersionService = VALNEVIK.Huxley.ApplicationServices.Container.API.ISe
 using IValidationRuleConfiguration = VALNEVIK.Huxley.Utilities.Telemetry.IValidationRuleConfiguration;
 using IValidationRuleConfigurationData = VALNEVIK.Huxley.Utilities.Telemetry.IValidationRuleConfigurationData;
 using IValidationRuleConfigurationDetail = VALNEVIK.Huxley.Utilities.Telemetry.IValidationRuleConfigurationDetail;
-using VALNEVIKDateTime = VALNEVIK.Huxley.DateTime;
+using VALNEVIKDateTime = System.DateTime;
 
 namespace VALNEVIK.Huxley.Service.Proxy.Services
 {

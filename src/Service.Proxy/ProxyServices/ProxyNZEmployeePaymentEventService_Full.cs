@@ -16,7 +16,7 @@ using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.Service.Base.Helpers;
 using VALNEVIK.Huxley.API.Core.Validation;
-using Huxley.API.Entities.ValueTypes;
+using VALNEVIK.Huxley.API.Entities.ValueTypes;
 #endregion
 
 #pragma warning disable 1591

@@ -13,7 +13,7 @@ using VALNEVIK.Huxley.Utilities.ServiceContext;
 using VALNEVIK.Huxley.API;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
-using Huxley.API.Entities.ValueTypes;
+using VALNEVIK.Huxley.API.Entities.ValueTypes;
 #endregion
 
 #pragma warning disable 1591

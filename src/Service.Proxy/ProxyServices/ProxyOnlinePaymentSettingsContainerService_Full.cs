@@ -11,7 +11,7 @@ using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.Utilities.ServiceContext;
 using VALNEVIK.Huxley.API;
 using VALNEVIK.Huxley.API.Core;
-using Huxley.API.Entities.ValueTypes;
+using VALNEVIK.Huxley.API.Entities.ValueTypes;
 #endregion
 
 #pragma warning disable 1591

@@ -9,6 +9,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
     using VALNEVIK.Huxley.API.Entities;
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.API.Services.Entities;
+    using ProxyServiceClient = VALNEVIK.Huxley.Service.Gateway.API.IGatewayService;
 
     public sealed class ProxyTagService : ProxyServiceBase, IIntTagService, ITagService
     {

@@ -8,6 +8,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
     using VALNEVIK.Huxley.API.Core.Validation;
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
+    using ProxyServiceClient = VALNEVIK.Huxley.Service.Gateway.API.IGatewayService;
 
     public sealed class ProxyTaxCodeContainerService : ProxyServiceBase, ITaxCodeContainerService
     {

@@ -6,6 +6,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
+    using ProxyServiceClient = VALNEVIK.Huxley.Service.Gateway.API.IGatewayService;
 
     public sealed class ProxyTaxCodeListContainerService : ProxyServiceBase, ITaxCodeListContainerService
     {

@@ -7,6 +7,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.Presentation.API.Export;
     using VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export;
+    using ProxyServiceClient = VALNEVIK.Huxley.Service.Gateway.API.IGatewayService;
 
     public sealed class ProxyTaxCodePresentationExportService : ProxyServiceBase, ITaxCodePresentationExportService
     {

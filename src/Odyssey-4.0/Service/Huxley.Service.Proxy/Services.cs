@@ -14,7 +14,7 @@ using VALNEVIK.Huxley.API.Services.Entities;
 
 namespace VALNEVIK.Huxley.Service.Proxy.Services
 {
-	public sealed class ProxyIdentifierContainerService: global::VALNEVIK.Huxley.Service.Proxy.ProxyServiceBase, global::VALNEVIK.Huxley.ApplicationServices.Container.API.IIdentifierContainerService {
+	public sealed class ProxyIdentifierContainerService: global::VALNEVIK.Huxley.Service.Proxy.Services.ProxyServiceBase, global::VALNEVIK.Huxley.ApplicationServices.Container.API.IIdentifierContainerService {
 		
 		public ProxyIdentifierContainerService(global::VALNEVIK.Huxley.API.Core.ICompanyFile companyFile) : 
 				base(companyFile) {
@@ -73,7 +73,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
 namespace VALNEVIK.Huxley.Service.Proxy.Services
 {
 
-	public sealed class ProxyImportBridgeService: global::VALNEVIK.Huxley.Service.Proxy.ProxyServiceBase, global::VALNEVIK.Huxley.API.Services.Core.IImportBridgeService {
+	public sealed class ProxyImportBridgeService: global::VALNEVIK.Huxley.Service.Proxy.Services.ProxyServiceBase, global::VALNEVIK.Huxley.API.Services.Core.IImportBridgeService {
 		
 		public ProxyImportBridgeService(global::VALNEVIK.Huxley.API.Core.ICompanyFile companyFile) : 
 				base(companyFile) {
@@ -95,7 +95,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
 namespace VALNEVIK.Huxley.Service.Proxy.Services
 {
 
-	public sealed class ProxyImportMetadataService: global::VALNEVIK.Huxley.Service.Proxy.ProxyServiceBase, global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportMetadataService {
+	public sealed class ProxyImportMetadataService: global::VALNEVIK.Huxley.Service.Proxy.Services.ProxyServiceBase, global::VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport.IImportMetadataService {
 		
 		public ProxyImportMetadataService(global::VALNEVIK.Huxley.API.Core.ICompanyFile companyFile) : 
 				base(companyFile) {
@@ -113,7 +113,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
 namespace VALNEVIK.Huxley.Service.Proxy.Services
 {
 
-	public sealed class ProxyInTrayContainerService: global::VALNEVIK.Huxley.Service.Proxy.ProxyServiceBase, global::VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService {
+	public sealed class ProxyInTrayContainerService: global::VALNEVIK.Huxley.Service.Proxy.Services.ProxyServiceBase, global::VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainerService {
 		
 		public ProxyInTrayContainerService(global::VALNEVIK.Huxley.API.Core.ICompanyFile companyFile) : 
 				base(companyFile) {
@@ -231,7 +231,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
 namespace VALNEVIK.Huxley.Service.Proxy.Services
 {
 
-	public sealed class ProxyInTrayService: global::VALNEVIK.Huxley.Service.Proxy.ProxyServiceBase, global::VALNEVIK.Huxley.API.Services.Entities.IInTrayService {
+	public sealed class ProxyInTrayService: global::VALNEVIK.Huxley.Service.Proxy.Services.ProxyServiceBase, global::VALNEVIK.Huxley.API.Services.Entities.IInTrayService {
 		
 		public ProxyInTrayService(global::VALNEVIK.Huxley.API.Core.ICompanyFile companyFile) : 
 				base(companyFile) {

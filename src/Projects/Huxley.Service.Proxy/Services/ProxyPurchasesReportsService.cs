@@ -9,6 +9,7 @@ using VALNEVIK.Huxley.Report.API.FilterProperties;
 using VALNEVIK.Huxley.Report.API.FilterProperties.Purchases;
 using VALNEVIK.Huxley.Report.API.Services;
 using VALNEVIK.Huxley.Utilities.ServiceContext;
+using IService = VALNEVIK.Huxley.Service.Gateway.API.IGatewayService;
 
 namespace VALNEVIK.Huxley.Service.Proxy.Services
 {

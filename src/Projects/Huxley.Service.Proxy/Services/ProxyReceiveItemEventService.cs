@@ -9,6 +9,7 @@ using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.Entities;
 using VALNEVIK.Huxley.API.Services.Enums;
 using VALNEVIK.Huxley.Utilities.ServiceContext;
+using IService = VALNEVIK.Huxley.Service.Gateway.API.IGatewayService;
 
 namespace VALNEVIK.Huxley.Service.Proxy.Services
 {

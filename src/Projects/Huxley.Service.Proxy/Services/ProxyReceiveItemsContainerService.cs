@@ -5,6 +5,7 @@ using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.Utilities.ServiceContext;
+using IService = VALNEVIK.Huxley.Service.Gateway.API.IGatewayService;
 
 namespace VALNEVIK.Huxley.Service.Proxy.Services
 {

@@ -1,4 +1,4 @@
-using Huxley.Service.Factory.Client;
+using VALNEVIK.Huxley.Service.Factory.Client;
 using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core;

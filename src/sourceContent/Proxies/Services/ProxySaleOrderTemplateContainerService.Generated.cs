@@ -15,7 +15,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
 	/// <summary>
 	/// Represents a sale order template container service.
 	/// </summary>
-	public sealed class ProxySaleOrderTemplateContainerService : VALNEVIK.Huxley.Service.Proxy.ProxyServiceBase, VALNEVIK.Huxley.ApplicationServices.Container.API.ISaleOrderTemplateContainerService
+	public sealed class ProxySaleOrderTemplateContainerService : VALNEVIK.Huxley.Service.Proxy.Services.ProxyServiceBase, VALNEVIK.Huxley.ApplicationServices.Container.API.ISaleOrderTemplateContainerService
 	{
 		public ProxySaleOrderTemplateContainerService(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile) : base(companyFile)
 		{

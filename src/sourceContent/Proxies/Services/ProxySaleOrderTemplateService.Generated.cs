@@ -14,7 +14,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
 	/// <summary>
 	/// <para>Represents a service that supports SaleOrderTemplates.</para>
 	/// </summary>
-	public sealed class ProxySaleOrderTemplateService : VALNEVIK.Huxley.Service.Proxy.ProxyServiceBase, VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderTemplateService
+	public sealed class ProxySaleOrderTemplateService : VALNEVIK.Huxley.Service.Proxy.Services.ProxyServiceBase, VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderTemplateService
 	{
 		public ProxySaleOrderTemplateService(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile) : base(companyFile)
 		{

@@ -11,7 +11,7 @@ using System.Xml.Schema;
 
 namespace VALNEVIK.Huxley.Service.Proxy.Services
 {
-	public sealed class ProxySalePaymentHelper : VALNEVIK.Huxley.Service.Proxy.ProxyServiceBase, VALNEVIK.Huxley.ApplicationServices.API.ISalePaymentHelper
+	public sealed class ProxySalePaymentHelper : VALNEVIK.Huxley.Service.Proxy.Services.ProxyServiceBase, VALNEVIK.Huxley.ApplicationServices.API.ISalePaymentHelper
 	{
 		public ProxySalePaymentHelper(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile) : base(companyFile)
 		{

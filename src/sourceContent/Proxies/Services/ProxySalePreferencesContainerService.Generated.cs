@@ -10,7 +10,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
 	/// <summary>
 	/// Represents a sale preferences container service.
 	/// </summary>
-	public sealed class ProxySalePreferencesContainerService : VALNEVIK.Huxley.Service.Proxy.ProxyServiceBase, VALNEVIK.Huxley.API.ApplicationServices.Container.ISalePreferencesContainerService
+	public sealed class ProxySalePreferencesContainerService : VALNEVIK.Huxley.Service.Proxy.Services.ProxyServiceBase, VALNEVIK.Huxley.API.ApplicationServices.Container.ISalePreferencesContainerService
 	{
 		public ProxySalePreferencesContainerService(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile) : base(companyFile)
 		{
