@@ -2,15 +2,15 @@
 
 namespace VALNEVIK.Huxley.API.Enums.Payroll
 {
-    public class EmployeePaymentFrequency
+    public enum EmployeePaymentFrequency
     {
     }
 
-    public class ReportingPeriod
+    public enum ReportingPeriod
     {
     }
 
-    public class StpPayRunStatus
+    public enum StpPayRunStatus
     {
     }
 }

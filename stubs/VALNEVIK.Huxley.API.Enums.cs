@@ -2,15 +2,15 @@
 
 namespace VALNEVIK.Huxley.API.Enums
 {
-    public class BusinessEventApprovedReconciledStatus
+    public enum BusinessEventApprovedReconciledStatus
     {
     }
 
-    public class BusinessEventOfType
+    public enum BusinessEventOfType
     {
     }
 
-    public class CompanyDefaultFormType
+    public enum CompanyDefaultFormType
     {
     }
 
@@ -18,47 +18,47 @@ namespace VALNEVIK.Huxley.API.Enums
     {
     }
 
-    public class DocumentAction
+    public enum DocumentAction
     {
     }
 
-    public class EmailType
+    public enum EmailType
     {
     }
 
-    public class EmployeePaySuperSyncResult
+    public enum EmployeePaySuperSyncResult
     {
     }
 
-    public class KnownCompanyProperty
+    public enum KnownCompanyProperty
     {
     }
 
-    public class LiveSuperServiceAvailabilityStatus
+    public enum LiveSuperServiceAvailabilityStatus
     {
     }
 
-    public class LiveSuperServiceRegisterStatus
+    public enum LiveSuperServiceRegisterStatus
     {
     }
 
-    public class LookupRangeFilter
+    public enum LookupRangeFilter
     {
     }
 
-    public class PayDirectRegistrationStatus
+    public enum PayDirectRegistrationStatus
     {
     }
 
-    public class PayablesAgingMethod
+    public enum PayablesAgingMethod
     {
     }
 
-    public class PayrollSetupStatus
+    public enum PayrollSetupStatus
     {
     }
 
-    public class PendingSalesDisplayOptions
+    public enum PendingSalesDisplayOptions
     {
     }
 
@@ -66,35 +66,35 @@ namespace VALNEVIK.Huxley.API.Enums
     {
     }
 
-    public class PreferencesIdentifyMonthlyAgeingPeriodsBy
+    public enum PreferencesIdentifyMonthlyAgeingPeriodsBy
     {
     }
 
-    public class ReceivablesAgingMethod
+    public enum ReceivablesAgingMethod
     {
     }
 
-    public class SalesActivitiesDisplayOptions
+    public enum SalesActivitiesDisplayOptions
     {
     }
 
-    public class SecurityAuditJournalTransactionOperationType
+    public enum SecurityAuditJournalTransactionOperationType
     {
     }
 
-    public class SellingItemsDisplayOptions
+    public enum SellingItemsDisplayOptions
     {
     }
 
-    public class SetType
+    public enum SetType
     {
     }
 
-    public class SubAccountType
+    public enum SubAccountType
     {
     }
 
-    public class SystemRoleId
+    public enum SystemRoleId
     {
     }
 }

@@ -5,9 +5,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.API
     public interface IGatewayService
     {
         dynamic Dispatch(string methodKey, params object[] args);
-        
+
         T Dispatch<T>(string methodKey, params object[] args);
-        
+
         TResult Dispatch<TService, TResult>(string methodKey, params object[] args);
     }
 }

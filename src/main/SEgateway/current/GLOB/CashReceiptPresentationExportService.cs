@@ -42,7 +42,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
         ///<inheritdoc/>
 	    public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.ICashReceiptDetail> GetItems(Object[] criterias)
 	    {
-            return (System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.ICashReceiptDetail>)CreateService("CashReceiptPresentationExportService", "GetItems").Dispatch("ICashReceiptPresentationExportService_GetItems_rgObject",criterias);
+            return (System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export.ICashReceiptDetail>)CreateService("CashReceiptPresentationExportService", "GetItems").Dispatch("ICashReceiptPresentationExportService_GetItems_rgObject",new object[] { criterias });
 	    }
         
     }

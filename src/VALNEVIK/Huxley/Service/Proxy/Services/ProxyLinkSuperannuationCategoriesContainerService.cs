@@ -71,7 +71,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
         public void ProcessContainer(ILinkSuperannuationCategoriesContainer container)
         {
             CreateService("LinkSuperannuationCategoriesContainerService",
-                "ProcessContainer").Dispatch<int>("ILinkSuperannuationCategoriesContainerService_ProcessContainer_ILinkSuperannuationCategoriesContainer", container);
+                "ProcessContainer").Dispatch("ILinkSuperannuationCategoriesContainerService_ProcessContainer_ILinkSuperannuationCategoriesContainer", container);
         }
         #endregion
         #region IObjectContainerService<ILinkSuperannuationCategoriesContainer> Members

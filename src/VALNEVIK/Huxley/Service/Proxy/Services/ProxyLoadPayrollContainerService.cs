@@ -31,7 +31,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
         public void ProcessContainer(ILoadPayrollContainer container)
         {
             CreateService("LoadPayrollContainerService",
-                "ProcessContainer").Dispatch<int>("ILoadPayrollContainerService_ProcessContainer_ILoadPayrollContainer", container);
+                "ProcessContainer").Dispatch("ILoadPayrollContainerService_ProcessContainer_ILoadPayrollContainer", container);
         }
         #endregion
         #region IObjectContainerService<ILoadPayrollContainer> Members

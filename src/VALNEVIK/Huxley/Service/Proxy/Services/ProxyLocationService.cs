@@ -128,7 +128,7 @@ namespace VALNEVIK.Huxley.Service.Proxy.Services
         public void DeleteItem(Int32 itemToDelete)
         {
             CreateService("LocationService",
-                "DeleteItem").Dispatch<int>("IIntLocationService_DeleteItem_Int32", itemToDelete);
+                "DeleteItem").Dispatch("IIntLocationService_DeleteItem_Int32", itemToDelete);
         }
         
         public Boolean DeleteItem(Int32 itemToDelete, out IEnumerable<IValidationResult> results)
