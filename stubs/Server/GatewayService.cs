@@ -18,11 +18,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
         public GatewayService(IApplication application, ICompanyFile companyFile, bool inProcess, TierMode mode, ServerServiceFactoryManager factoryManager)
         {
-            Mode = mode;
             _factoryManager = factoryManager;
         }
-
-        public TierMode Mode { get; }
 
         /// <summary>The address of the server that this gateway was opened for; null for the in-process gateway.</summary>
         public string EndPointAddress { get; set; }
@@ -30,6 +27,16 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public dynamic Dispatch(string methodKey, params object[] args)
         {
             return Answer(methodKey, args);
+        }
+
+        public T Dispatch<T>(string methodKey, params object[] args)
+        {
+            return (T)Answer(methodKey, args);
+        }
+
+        public TResult Dispatch<TService, TResult>(string methodKey, params object[] args)
+        {
+            return (TResult)Answer(methodKey, args);
         }
 
         private object Answer(string methodKey, object[] args)
@@ -46,16 +53,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             }
 
             return handler(args ?? new object[0]);
-        }
-
-        public T Dispatch<T>(string methodKey, params object[] args)
-        {
-            return (T)Answer(methodKey, args);
-        }
-
-        public TResult Dispatch<TService, TResult>(string methodKey, params object[] args)
-        {
-            return (TResult)Answer(methodKey, args);
         }
     }
 }
